@@ -70,6 +70,10 @@ namespace OSQuoteTutor
         {
             InitializeComponent();
 
+            // 步驟一、二：建立物件並掛上連線事件
+            m_SKOSQuoteLib = new SKOSQuoteLib();
+            m_SKOSQuoteLib.OnConnect += OnConnect;
+
             // 教學介面提示：顯示 `lb_Mark` 指示使用者先完成步驟一、二、三再進行連線。
             lb_Mark.Visible = true;
         }

@@ -74,6 +74,19 @@ namespace SKCOM_OSFutureOrder.UserController.Order
             WriteMessage("【事件回傳---非同步委託】Thread ID:" + nThreaID.ToString() + " Code:" + nCode.ToString() + " Message:" + bstrMessage);
         }
 
+        /// <summary>
+        /// 進入視窗時掛上非同步委託回應事件，離開時移除
+        /// </summary>
+        private void OSFutureCancel_Enter(object sender, EventArgs e)
+        {
+            sk_OrderLib.OnAsyncOrder += evt_OnAsyncOrder;
+        }
+
+        private void OSFutureCancel_Leave(object sender, EventArgs e)
+        {
+            sk_OrderLib.OnAsyncOrder -= evt_OnAsyncOrder;
+        }
+
         #region 刪單(序號)
         /// <summary>
         /// 刪單(序號)

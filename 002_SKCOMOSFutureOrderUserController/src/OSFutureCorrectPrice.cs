@@ -28,6 +28,19 @@ namespace SKCOM_OSFutureOrder.UserController.Order
         }
 
         /// <summary>
+        /// 進入視窗時掛上非同步委託回應事件，離開時移除
+        /// </summary>
+        private void OSFutureCorrectPrice_Enter(object sender, EventArgs e)
+        {
+            sk_OrderLib.OnAsyncOrder += evt_OnAsyncOrder;
+        }
+
+        private void OSFutureCorrectPrice_Leave(object sender, EventArgs e)
+        {
+            sk_OrderLib.OnAsyncOrder -= evt_OnAsyncOrder;
+        }
+
+        /// <summary>
         /// Holds the return code of the most recent price-change call from either tab.
         /// </summary>
         private int m_nCode;

@@ -422,6 +422,19 @@ namespace SKCOM_OSFutureOrder.UserController.Order
         }
 
         /// <summary>
+        /// 進入視窗時掛上非同步委託回應事件，離開時移除
+        /// </summary>
+        private void OSFutureOrder_Enter(object sender, EventArgs e)
+        {
+            this.sk_OrderLib.OnAsyncOrder += this.evt_OnAsyncOrder;
+        }
+
+        private void OSFutureOrder_Leave(object sender, EventArgs e)
+        {
+            this.sk_OrderLib.OnAsyncOrder -= this.evt_OnAsyncOrder;
+        }
+
+        /// <summary>
         /// Disposes designer-owned components only when called from Dispose(), not from the
         /// finalizer.
         /// </summary>

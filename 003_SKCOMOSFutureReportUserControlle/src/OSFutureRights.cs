@@ -19,9 +19,10 @@ namespace SKCOM_OSFutureReport.UserController.Report
         {
             InitializeComponent();
             //SKCenterLib
-            this.sk_CenterLib = SKCOM_OSFutureReport.Model.Common.sk_CenterLib;
+            this.sk_CenterLib = SKCOM_OSFutureOrder.Model.Common.sk_CenterLib;
             //SKOrderLib
-            sk_OrderLib = SKCOM_OSFutureReport.Model.Common.sk_OrderLib;
+            sk_OrderLib = SKCOM_OSFutureOrder.Model.Common.sk_OrderLib;
+            sk_OrderLib.OnOverSeaFutureRight += evt_OnOverSeaFutureRight;
         }
 
         /// <summary>
@@ -58,12 +59,12 @@ namespace SKCOM_OSFutureReport.UserController.Report
         private void btn_GetOSFutureRights_Click(object sender, EventArgs e)
         {
             //輸入檢查
-            if (Model.Common.currentUser.m_UserID == "")
+            if (SKCOM_OSFutureOrder.Model.Common.currentUser.m_UserID == "")
             {
                 MessageBox.Show("請先登入!");
                 return;
             }
-            if (Model.Common.currentUser.m_OSFutureAccount == "")
+            if (SKCOM_OSFutureOrder.Model.Common.currentUser.m_OSFutureAccount == "")
             {
                 MessageBox.Show("請選擇海期帳號!");
                 return;
@@ -73,7 +74,7 @@ namespace SKCOM_OSFutureReport.UserController.Report
             dgv_OSFutureRights.Rows.Clear();
 
             //函式: 查詢海期帳號權益
-            m_nCode = sk_OrderLib.GetRequestOverSeaFutureRight(Model.Common.currentUser.m_UserID, Model.Common.currentUser.m_OSFutureAccount);
+            m_nCode = sk_OrderLib.GetRequestOverSeaFutureRight(SKCOM_OSFutureOrder.Model.Common.currentUser.m_UserID, SKCOM_OSFutureOrder.Model.Common.currentUser.m_OSFutureAccount);
             // Only the request's return code is logged here. The records themselves arrive later
             // through evt_OnOverSeaFutureRight.
             WriteMessage("【函數回傳---權益數】", m_nCode);
