@@ -15,14 +15,14 @@ namespace SKCOM_OSFutureOrder
     {
         private TextBox txt_UserID = new TextBox { Name = "txt_UserID", Location = new Point(70, 10), Width = 120 };
         private TextBox txt_Password = new TextBox { Name = "txt_Password", Location = new Point(250, 10), Width = 120, PasswordChar = '*' };
-        private Button btn_Login = new Button { Name = "btn_Login", Text = "登入", Location = new Point(380, 8), Width = 60 };
+        private Button btn_Login = new Button { Name = "btn_Login", Text = "登入", Location = new Point(380, 5), Size = new Size(60, 30) };
         private ComboBox cbx_OSFutureAccount = new ComboBox { Name = "cbx_OSFutureAccount", Location = new Point(540, 10), Width = 160, DropDownStyle = ComboBoxStyle.DropDownList };
         private TabControl tab_Main = new TabControl { Name = "tab_Main", Location = new Point(0, 40) };
 
         public MainForm()
         {
             Text = "海外期貨";
-            ClientSize = new Size(880, 760);
+            ClientSize = new Size(1100, 820);
             Controls.Add(new Label { Text = "身分證字號", Location = new Point(5, 13), AutoSize = true });
             Controls.Add(txt_UserID);
             Controls.Add(new Label { Text = "密碼", Location = new Point(210, 13), AutoSize = true });

@@ -46,12 +46,20 @@ namespace Tests
             marshal.Invoke((MethodInvoker)(() =>
             {
                 Dialogs.Clear();
+                // As at a fresh start: no user, and an order object that no closed window listens to.
                 Common.currentUser = new User();
+                Common.sk_OrderLib = new SKCOMLib.SKOrderLib();
                 var app = new App { Form = new MainForm() };
                 app.Form.Show();
                 Application.DoEvents();
                 try { test(app); }
                 catch (Exception ex) { failure = ExceptionDispatchInfo.Capture(ex); }
+                // Closes the quote connection, so the next window finds none open.
+                if (app.Find<Button>("btnDisconnect").Visible)
+                {
+                    app.Show(app.Find<TabPage>("tabPage7"));
+                    app.Click("btnDisconnect");
+                }
                 app.Find<TextBox>("txt_UserID").Focus();
                 Application.DoEvents();
                 app.Form.Close();
@@ -68,6 +76,11 @@ namespace Tests
                     .Where(field => field.FieldType == typeof(string)).Select(field => (string)field.GetValue(f))));
                 f.Close();
             }
+        }
+
+        public static bool Shown(string text)
+        {
+            return Dialogs.Any(d => d.Contains(text));
         }
 
         public T Find<T>(string name, Control within = null) where T : Control
