@@ -46,31 +46,19 @@ namespace Tests
         private static string Ok => "【" + Common.sk_CenterLib.SKCenterLib_GetReturnCodeMessage(0) + "】";
 
         [Theory]
-        [InlineData(0)] // LMT
-        [InlineData(1)] // MKT
-        [InlineData(2)] // STL
-        [InlineData(3)] // STP
-        public void OrderLogsTheReturnTextAndTheAsyncLineWithItsNumbers(int type)
+        [InlineData(false, 0, "海期下單")] // LMT
+        [InlineData(false, 1, "海期下單")] // MKT
+        [InlineData(false, 2, "海期下單")] // STL
+        [InlineData(false, 3, "海期下單")] // STP
+        [InlineData(true, 0, "海期價差委託")]
+        public void OrderLogsTheReturnTextAndTheAsyncLineWithItsNumbers(bool spread, int type, string header)
         {
             App.Run(app =>
             {
                 app.LoginWithAccount("O100000008");
-                SendOrder(app, false, type);
+                SendOrder(app, spread, type);
                 string log = app.Log(app.Page<OSFutureOrder>());
-                Assert.Matches("【函式回傳---海期下單】Thread ID:\\d+" + Ok, log);
-                Assert.Matches(@"【事件回傳---非同步委託】Thread ID:\d+ Code:0 Message:" + Numbers, log);
-            });
-        }
-
-        [Fact]
-        public void SpreadOrderLogsTheReturnTextAndTheAsyncLineWithItsNumbers()
-        {
-            App.Run(app =>
-            {
-                app.LoginWithAccount("O100000009");
-                SendOrder(app, true, 0);
-                string log = app.Log(app.Page<OSFutureOrder>());
-                Assert.Matches("【函式回傳---海期價差委託】Thread ID:\\d+" + Ok, log);
+                Assert.Matches("【函式回傳---" + header + "】Thread ID:\\d+" + Ok, log);
                 Assert.Matches(@"【事件回傳---非同步委託】Thread ID:\d+ Code:0 Message:" + Numbers, log);
             });
         }
