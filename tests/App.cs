@@ -60,8 +60,6 @@ namespace Tests
                     app.Show(app.Find<TabPage>("tabPage7"));
                     app.Click("btnDisconnect");
                 }
-                app.Find<TextBox>("txt_UserID").Focus();
-                Application.DoEvents();
                 app.Form.Close();
             }));
             failure?.Throw();
