@@ -40,7 +40,7 @@ namespace Tests
             {
                 app.Login("A100000002", "");
                 int nCode = Common.sk_CenterLib.SKCenterLib_Login("A100000002", "");
-                Assert.Contains(App.Dialogs, d => d.Contains(Common.sk_CenterLib.SKCenterLib_GetReturnCodeMessage(nCode)));
+                Assert.True(App.Shown(Common.sk_CenterLib.SKCenterLib_GetReturnCodeMessage(nCode)));
                 Assert.Equal("", Common.currentUser.m_UserID);
                 Assert.Empty(app.Find<ComboBox>("cbx_OSFutureAccount").Items);
             });

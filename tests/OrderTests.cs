@@ -115,7 +115,7 @@ namespace Tests
                 Refused(app.Log(page), "【函式回傳---序號刪單】", seqNo);
             });
         }
-    
+
         [Fact]
         public void CancelByBookNoCancelsTheOrderAndAnUnknownNumberLogsTheRefusal()
         {
