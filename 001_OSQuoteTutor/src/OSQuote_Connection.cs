@@ -253,7 +253,10 @@ namespace OSQuoteTutor
 
             // The text is centred in the tab rectangle from GetTabRect, not in e.Bounds, which was
             // used for the fill.
-            g.DrawString(_tabPage.Text, _tabFont, _textBrush, _tabBounds, new StringFormat(_stringFlags));
+            g.DrawString(_tabPage.Text, _tabFont, _textBrush, _tabBounds, _stringFlags);
+            _textBrush.Dispose();
+            _tabFont.Dispose();
+            _stringFlags.Dispose();
         }
 
         private void tabControl2_SelectedIndexChanged(object sender, EventArgs e)

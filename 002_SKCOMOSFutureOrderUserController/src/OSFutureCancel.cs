@@ -230,8 +230,12 @@ namespace SKCOM_OSFutureOrder.UserController.Order
             // red over the same centred rectangle. For "步驟2\n\n海期刪單(序號)" that gives "步驟2" and
             // "\n\n海期刪單(序號)", whose leading newlines push the red part below the step label. A tab
             // text shorter than three characters would make Substring throw.
-            g.DrawString(page.Text.Substring(0, 3), font, backWordBrush, paddedBounds, new StringFormat(sf));   //畫出Tab背面的字
-            g.DrawString(page.Text.Substring(3), font, topWordBrush, paddedBounds, new StringFormat(sf));       //畫出Tab正面的字
+            g.DrawString(page.Text.Substring(0, 3), font, backWordBrush, paddedBounds, sf);   //畫出Tab背面的字
+            g.DrawString(page.Text.Substring(3), font, topWordBrush, paddedBounds, sf);       //畫出Tab正面的字
+            backWordBrush.Dispose();
+            topWordBrush.Dispose();
+            font.Dispose();
+            sf.Dispose();
         }
         #region Form.TextBox 與外部溝通用
 

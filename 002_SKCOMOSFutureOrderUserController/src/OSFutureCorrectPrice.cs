@@ -356,10 +356,14 @@ namespace SKCOM_OSFutureOrder.UserController.Order
             _stringFlags.LineAlignment = StringAlignment.Center;
             // Tab text must be at least three characters long, or Substring throws. For "步驟1" the
             // red part is empty.
-            g.DrawString(_tabPage.Text.Substring(0, 3), _tabFont, _brush, _tabBounds, new StringFormat(_stringFlags));
+            g.DrawString(_tabPage.Text.Substring(0, 3), _tabFont, _brush, _tabBounds, _stringFlags);
             // Both strings are centred in the same rectangle. The remainder begins with the "\n\n"
             // from the page text, so it lands below the step label instead of overlapping it.
-            g.DrawString(_tabPage.Text.Substring(3), _tabFont, _brushRed, _tabBounds, new StringFormat(_stringFlags));
+            g.DrawString(_tabPage.Text.Substring(3), _tabFont, _brushRed, _tabBounds, _stringFlags);
+            _brush.Dispose();
+            _brushRed.Dispose();
+            _tabFont.Dispose();
+            _stringFlags.Dispose();
         }
 
         #region 程式碼介紹 委託訊息

@@ -1159,11 +1159,15 @@ namespace SKCOM_OSFutureOrder.UserController.Order
             // The first three characters of the tab text are the step label and are drawn in the
             // plain colour. Every tab text must therefore be at least three characters long, or
             // Substring throws while painting.
-            graphics.DrawString(page.Text.Substring(0, 3), font, textBrush, bounds, new StringFormat(format));
+            graphics.DrawString(page.Text.Substring(0, 3), font, textBrush, bounds, format);
             // The rest of the text is drawn in red, centred in the same bounds. For "步驟2\n\n海期下單"
             // the remainder starts with two line breaks, which push the caption below the step
             // label. For "步驟1" the remainder is empty and nothing is drawn.
-            graphics.DrawString(page.Text.Substring(3), font, captionBrush, bounds, new StringFormat(format));
+            graphics.DrawString(page.Text.Substring(3), font, captionBrush, bounds, format);
+            textBrush.Dispose();
+            captionBrush.Dispose();
+            font.Dispose();
+            format.Dispose();
         }
 
         /// <summary>

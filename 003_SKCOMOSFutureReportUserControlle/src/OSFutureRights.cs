@@ -118,8 +118,12 @@ namespace SKCOM_OSFutureReport.UserController.Report
             // "步驟2\n\n權益數", "步驟2" is drawn in the text colour. "\n\n權益數" is drawn in red, and its
             // leading line breaks push it below the first part. Any tab text shorter than 3
             // characters makes Substring throw.
-            g.DrawString(_tabPage.Text.Substring(0, 3), _font, _textBrush, _tabBounds, new StringFormat(_stringFormat));
-            g.DrawString(_tabPage.Text.Substring(3), _font, titleBrush, _tabBounds, new StringFormat(_stringFormat));
+            g.DrawString(_tabPage.Text.Substring(0, 3), _font, _textBrush, _tabBounds, _stringFormat);
+            g.DrawString(_tabPage.Text.Substring(3), _font, titleBrush, _tabBounds, _stringFormat);
+            _textBrush.Dispose();
+            titleBrush.Dispose();
+            _font.Dispose();
+            _stringFormat.Dispose();
         }
 
         /// <summary>
