@@ -11,8 +11,8 @@ namespace SKCOM_OSFutureOrder.UserController.Order
         /// Field initializers copy these references from Common once, when the control is
         /// constructed, so Common must already hold both objects by then.
         /// </summary>
-        SKCOMLib.SKCenterLib sk_CenterLib = SKCOM_OSFutureOrder.Model.Common.sk_CenterLib;
-        SKCOMLib.SKOrderLib sk_OrderLib = SKCOM_OSFutureOrder.Model.Common.sk_OrderLib;
+        SKCOMLib.SKCenterLib sk_CenterLib = Common.sk_CenterLib;
+        SKCOMLib.SKOrderLib sk_OrderLib = Common.sk_OrderLib;
         public OSFutureCorrectPrice()
         {
             InitializeComponent();
@@ -50,12 +50,12 @@ namespace SKCOM_OSFutureOrder.UserController.Order
         /// </summary>
         private void btn_CorrectPrice_Click(object sender, EventArgs e)
         {
-            if (SKCOM_OSFutureOrder.Model.Common.currentUser.m_UserID == "")
+            if (Common.currentUser.m_UserID == "")
             {
                 MessageBox.Show("請先登入!");
                 return;
             }
-            if (SKCOM_OSFutureOrder.Model.Common.currentUser.m_OSFutureAccount == "")
+            if (Common.currentUser.m_OSFutureAccount == "")
             {
                 MessageBox.Show("請選擇海期帳號");
                 return;
@@ -172,12 +172,12 @@ namespace SKCOM_OSFutureOrder.UserController.Order
         /// </summary>
         private void btn_CorrectPriceSpread_Click(object sender, EventArgs e)
         {
-            if (SKCOM_OSFutureOrder.Model.Common.currentUser.m_UserID == "")
+            if (Common.currentUser.m_UserID == "")
             {
                 MessageBox.Show("請先登入!");
                 return;
             }
-            if (SKCOM_OSFutureOrder.Model.Common.currentUser.m_OSFutureAccount == "")
+            if (Common.currentUser.m_OSFutureAccount == "")
             {
                 MessageBox.Show("請選擇海期帳號");
                 return;
