@@ -30,7 +30,7 @@ namespace SKCOM_OSFutureOrder
             Controls.Add(btn_Login);
             Controls.Add(new Label { Text = "海期帳號", Location = new Point(470, 13), AutoSize = true });
             Controls.Add(cbx_OSFutureAccount);
-            tab_Main.Size = new Size(ClientSize.Width, ClientSize.Height - 40);
+            tab_Main.Size = new Size(ClientSize.Width, ClientSize.Height - tab_Main.Top);
             tab_Main.Anchor = AnchorStyles.Top | AnchorStyles.Bottom | AnchorStyles.Left | AnchorStyles.Right;
             AddPage("報價連線", new OSQuote_Connection());
             AddPage("海期下單", new OSFutureOrder());

@@ -138,7 +138,7 @@ namespace SKCOMLib
         {
             bstrMessage = "";
             int nCode = Server.Check(userId, o.bstrFullAccount);
-            if (nCode != 0) return nCode;
+            if (nCode != Server.Success) return nCode;
             string reason = null;
             if (string.IsNullOrEmpty(o.bstrExchangeNo)) reason = "缺交易所代號";
             else if (string.IsNullOrEmpty(o.bstrStockNo)) reason = "缺商品代號";
@@ -186,7 +186,7 @@ namespace SKCOMLib
         {
             bstrMessage = "";
             int nCode = Server.Check(userId, account);
-            if (nCode != 0) return nCode;
+            if (nCode != Server.Success) return nCode;
             Order order = Server.Orders.FirstOrDefault(o => o.Live && o.Account == account && match(o));
             if (order == null) return Server.Refuse(Server.NoSuchOrder, "查無" + what + "的有效委託");
             order.Live = false;
@@ -207,7 +207,7 @@ namespace SKCOMLib
         {
             bstrMessage = "";
             int nCode = Server.Check(userId, p.bstrFullAccount);
-            if (nCode != 0) return nCode;
+            if (nCode != Server.Success) return nCode;
             Order order = Server.Orders.FirstOrDefault(o => o.Live && o.Spread == spread && o.Account == p.bstrFullAccount && o.BookNo == p.bstrBookNo);
             if (order == null) return Server.Refuse(Server.NoSuchOrder, "查無書號 " + p.bstrBookNo + " 的有效" + (spread ? "價差" : "") + "委託");
             order.Price = p.bstrOrderPrice;
@@ -217,7 +217,7 @@ namespace SKCOMLib
         public int GetRequestOverSeaFutureRight(string bstrLogInID, string bstrAccount)
         {
             int nCode = Server.Check(bstrLogInID, bstrAccount);
-            if (nCode != 0) return nCode;
+            if (nCode != Server.Success) return nCode;
             double entrusted = 0;
             foreach (Order o in Server.Orders.Where(o => o.Live && o.Account == bstrAccount))
             {
