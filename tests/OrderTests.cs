@@ -15,15 +15,15 @@ namespace Tests
         internal static void SendOrder(App app, bool spread, int type, string price = "100", string trigger = "95", string qty = "2")
         {
             var page = app.Page<OSFutureOrder>();
-            string n = spread ? "1" : "";
-            app.Find<TextBox>("txt_Order" + n, page).Text = price;
-            app.Find<TextBox>("txt_OrderNumerator" + n, page).Text = "0";
-            app.Find<TextBox>("txt_Trigger" + n, page).Text = trigger;
-            app.Find<TextBox>("txt_TriggerNumerator" + n, page).Text = "0";
-            app.Find<TextBox>("txt_Qty" + n, page).Text = qty;
+            string suffix = spread ? "1" : "";
+            app.Find<TextBox>("txt_Order" + suffix, page).Text = price;
+            app.Find<TextBox>("txt_OrderNumerator" + suffix, page).Text = "0";
+            app.Find<TextBox>("txt_Trigger" + suffix, page).Text = trigger;
+            app.Find<TextBox>("txt_TriggerNumerator" + suffix, page).Text = "0";
+            app.Find<TextBox>("txt_Qty" + suffix, page).Text = qty;
             foreach (string box in new[] { "cbx_BuySell", "cbx_NewClose", "cbx_Flag", "cbx_TradeType" })
-                app.Find<ComboBox>(box + n, page).SelectedIndex = 0;
-            app.Find<ComboBox>("cbx_SpecialTradeType" + n, page).SelectedIndex = type;
+                app.Find<ComboBox>(box + suffix, page).SelectedIndex = 0;
+            app.Find<ComboBox>("cbx_SpecialTradeType" + suffix, page).SelectedIndex = type;
             app.Click(spread ? "btn_OSFutureSpreadOrder" : "btn_SendOSFutureOrder", page);
         }
 
@@ -140,12 +140,12 @@ namespace Tests
         private static void CorrectPrice(App app, bool spread, string seqNo, string bookNo, string price)
         {
             var page = app.Page<OSFutureCorrectPrice>();
-            string n = spread ? "1" : "";
-            app.Find<TextBox>("txt_CorrectSeqNo" + n, page).Text = seqNo;
-            app.Find<TextBox>("txt_CorrectBookNo" + n, page).Text = bookNo;
-            app.Find<TextBox>("txt_Order" + n, page).Text = price;
+            string suffix = spread ? "1" : "";
+            app.Find<TextBox>("txt_CorrectSeqNo" + suffix, page).Text = seqNo;
+            app.Find<TextBox>("txt_CorrectBookNo" + suffix, page).Text = bookNo;
+            app.Find<TextBox>("txt_Order" + suffix, page).Text = price;
             foreach (string box in new[] { "cbx_NewClose", "cbx_TradeType", "cbx_SpecialTradeType" })
-                app.Find<ComboBox>(box + n, page).SelectedIndex = 0;
+                app.Find<ComboBox>(box + suffix, page).SelectedIndex = 0;
             app.Click(spread ? "btn_CorrectPriceSpread" : "btn_CorrectPrice", page);
         }
 
